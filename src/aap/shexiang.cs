@@ -11,6 +11,7 @@ namespace WinApp.aap
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Label label1;
         private IntPtr hWndC;
         private const int WM_CAP_DRIVER_CONNECT = 0x40A;
         private const int WM_CAP_DRIVER_DISCONNECT = 0x40B;
@@ -50,7 +51,7 @@ namespace WinApp.aap
             }
             //读进内存再显示，不锁住文件
             pictureBox1.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
-            MessageBox.Show("照片已保存到" + path);
+            label1.Text = "照片已保存到" + path;
         }
         //关闭摄像头
         private void shexiang_FormClosed(object sender, FormClosedEventArgs e)
@@ -62,6 +63,7 @@ namespace WinApp.aap
             this.panel1 = new System.Windows.Forms.Panel();
             this.button1 = new System.Windows.Forms.Button();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.label1 = new System.Windows.Forms.Label();
             this.panel1.Location = new System.Drawing.Point(20, 20);
             this.panel1.Size = new System.Drawing.Size(320, 240);
             this.button1.Location = new System.Drawing.Point(20, 275);
@@ -71,10 +73,13 @@ namespace WinApp.aap
             this.pictureBox1.Location = new System.Drawing.Point(360, 20);
             this.pictureBox1.Size = new System.Drawing.Size(320, 240);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.label1.Location = new System.Drawing.Point(140, 280);
+            this.label1.Size = new System.Drawing.Size(540, 20);
             this.ClientSize = new System.Drawing.Size(700, 320);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.label1);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "电脑摄像";
             this.Load += new System.EventHandler(this.shexiang_Load);
