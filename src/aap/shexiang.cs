@@ -49,8 +49,11 @@ namespace WinApp.aap
                 MessageBox.Show("拍照失败");
                 return;
             }
-            //读进内存再显示，不锁住文件
-            pictureBox1.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
+            //复制一份再显示，不锁住文件
+            using (Image img = Image.FromFile(path))
+            {
+                pictureBox1.Image = new Bitmap(img);
+            }
             label1.Text = "照片已保存到" + path;
         }
         //关闭摄像头
