@@ -89,9 +89,9 @@ public class JobTests
             chat.Show();
             chat.Activate();
             box.Focus();
-            Func<int> arrived = () => box.Text.Split(new[] { "你好" }, StringSplitOptions.None).Length - 1;
-            for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && arrived() < 2; Thread.Sleep(20)) Application.DoEvents();
-            Assert.Equal(2, arrived());
+            //3秒后开始，每0.5秒一条：5秒内应当正好两条
+            for (DateTime end = DateTime.Now.AddSeconds(5); DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
+            Assert.Equal(2, box.Text.Split(new[] { "你好" }, StringSplitOptions.None).Length - 1);
             chat.Close();
             fm.Close();
         }
