@@ -15,9 +15,9 @@ using Xunit;
 //每项菜单功能一个测试：用窗体自己的控件来操作，像用户一样
 public class JobTests
 {
-    static T Get<T>(Form fm, int i = 0) where T : Control
+    static T Get<T>(Form fm) where T : Control
     {
-        return fm.Controls.OfType<T>().ElementAt(i);
+        return fm.Controls.OfType<T>().First();
     }
 
     //运行run，返回cmd.exe替身记下的命令
