@@ -137,9 +137,9 @@ namespace WinApp
             p.StartInfo.CreateNoWindow = true;
             p.StartInfo.RedirectStandardInput = true;
             p.Start();
-            // "shutdown -h" hibernates right away and takes no delay, so nothing is left pending
-            // for AbortShutdown to cancel.
-            p.StandardInput.WriteLine("shutdown -h");
+            // Only the display is turned off (WM_SYSCOMMAND SC_MONITORPOWER 2, posted to every
+            // top-level window); the computer keeps running and nothing is left pending.
+            p.StandardInput.WriteLine("powershell -NoProfile -Command \"(Add-Type '[DllImport(\\\"user32.dll\\\")] public static extern int PostMessage(int hWnd, int msg, int wParam, int lParam);' -Name Screen -PassThru)::PostMessage(0xffff, 0x0112, 0xf170, 2)\"");
             p.StandardInput.WriteLine("exit");
         }
         //调用拍照精灵

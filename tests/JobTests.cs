@@ -70,7 +70,8 @@ public class JobTests
                 else item.PerformClick();
             }
         }, 4);
-        Assert.Equal(new[] { "logoff", "shutdown -h", "shutdown /a", "shutdown /a" }, lines);
+        //熄屏只关显示器，不休眠
+        Assert.Equal(new[] { "logoff", "powershell -NoProfile -Command \"(Add-Type '[DllImport(\\\"user32.dll\\\")] public static extern int PostMessage(int hWnd, int msg, int wParam, int lParam);' -Name Screen -PassThru)::PostMessage(0xffff, 0x0112, 0xf170, 2)\"", "shutdown /a", "shutdown /a" }, lines);
         fm.Close();
     }
 
