@@ -58,6 +58,8 @@ namespace WinApp
             p.StandardInput.WriteLine("shutdown /a");
             // Without "exit" the hidden cmd.exe would stay alive, waiting for more input.
             p.StandardInput.WriteLine("exit");
+            p.StandardInput.Close();
+            p.Dispose();
         }
         //发送QQ信息
         private void 设计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -66,24 +68,28 @@ namespace WinApp
             // ShowDialog blocks here until the dialog closes, so only one helper dialog is open at
             // a time.
             fm.ShowDialog();
+            fm.Dispose();
         }
         //发送微信消息
         private void 微信消息ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             WeChatMessageForm fm = new WeChatMessageForm();
             fm.ShowDialog();
+            fm.Dispose();
         }
         //调用生成表白的子窗体
         private void 表白ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LovePoemForm fm = new LovePoemForm();
             fm.ShowDialog();         
+            fm.Dispose();
         }
         //获取电脑IP
         private void 获取电脑IPToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IpForm fm = new IpForm();
             fm.ShowDialog();
+            fm.Dispose();
         }
         //电脑处理->电脑注销
         private void 电脑注销ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -98,12 +104,15 @@ namespace WinApp
             // programs is lost.
             p.StandardInput.WriteLine("logoff");
             p.StandardInput.WriteLine("exit");
+            p.StandardInput.Close();
+            p.Dispose();
         }
         //调用设置关机定时器的窗体
         private void 电脑关机ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShutdownForm fm = new ShutdownForm();
             fm.ShowDialog();
+            fm.Dispose();
             congqi fm1 = new congqi();
             fm1.Close();
         }
@@ -112,6 +121,7 @@ namespace WinApp
         {
             congqi fm = new congqi();
             fm.ShowDialog();
+            fm.Dispose();
             ShutdownForm fm1 = new ShutdownForm();
             fm1.Close();
         }
@@ -141,36 +151,43 @@ namespace WinApp
             // top-level window); the computer keeps running and nothing is left pending.
             p.StandardInput.WriteLine("powershell -NoProfile -Command \"(Add-Type '[DllImport(\\\"user32.dll\\\")] public static extern int PostMessage(int hWnd, int msg, int wParam, int lParam);' -Name Screen -PassThru)::PostMessage(0xffff, 0x0112, 0xf170, 2)\"");
             p.StandardInput.WriteLine("exit");
+            p.StandardInput.Close();
+            p.Dispose();
         }
         //调用拍照精灵
         private void 电脑摄像ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             shexiang fm = new shexiang();
             fm.ShowDialog();
+            fm.Dispose();
         }
         //调用文字朗读精灵
         private void 文字读法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             TextReadingForm fm = new TextReadingForm();
             fm.ShowDialog();
+            fm.Dispose();
         }
         //帮助->软件声明
         private void 软件声明ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             shengming fm = new shengming();
             fm.ShowDialog();
+            fm.Dispose();
         }
         //帮助->软件使用帮助
         private void 软件使用帮助ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             yongfa fm = new yongfa();
             fm.ShowDialog();
+            fm.Dispose();
         }
         //二维码生成
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             erweima fm = new erweima();
             fm.ShowDialog();
+            fm.Dispose();
         }
 
 

@@ -31,6 +31,8 @@ namespace WinApp.guanli
             p.Start();
             p.StandardInput.WriteLine("shutdown " + kaiguan + " -t " + fenzhong * 60);
             p.StandardInput.WriteLine("exit");
+            p.StandardInput.Close();
+            p.Dispose();
             this.Close();
         }
         private void InitializeComponent()
