@@ -14,11 +14,11 @@ namespace WinApp
     public class MainForm : System.Windows.Forms.Form
     {
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem 设计ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem QQ消息ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 微信消息ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 表白ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 获取电脑IPToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 电脑处理ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 电脑关机ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 电脑重启ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 电脑注销ToolStripMenuItem;
@@ -30,7 +30,7 @@ namespace WinApp
         private System.Windows.Forms.ToolStripMenuItem 帮助ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 软件使用帮助ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 软件声明ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 二维码生成ToolStripMenuItem;
         private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Initializes the component.
@@ -62,7 +62,7 @@ namespace WinApp
             p.Dispose();
         }
         //发送QQ信息
-        private void 设计ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void QQ消息ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             QqMessageForm fm = new QqMessageForm();
             // ShowDialog blocks here until the dialog closes, so only one helper dialog is open at
@@ -183,7 +183,7 @@ namespace WinApp
             fm.Dispose();
         }
         //二维码生成
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void 二维码生成ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             erweima fm = new erweima();
             fm.ShowDialog();
@@ -213,14 +213,14 @@ namespace WinApp
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.电脑处理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.电脑关机ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.取消ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.电脑重启ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.取消ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.电脑注销ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.电脑熄屏ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.设计ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.QQ消息ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.微信消息ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.表白ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.获取电脑IPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -229,7 +229,7 @@ namespace WinApp
             this.帮助ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.软件使用帮助ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.软件声明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.二维码生成ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -237,14 +237,14 @@ namespace WinApp
             // 
             this.menuStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.设计ToolStripMenuItem,
+            this.电脑处理ToolStripMenuItem,
+            this.QQ消息ToolStripMenuItem,
             this.微信消息ToolStripMenuItem,
             this.表白ToolStripMenuItem,
             this.获取电脑IPToolStripMenuItem,
             this.电脑摄像ToolStripMenuItem,
             this.文字读法ToolStripMenuItem,
-            this.toolStripMenuItem2,
+            this.二维码生成ToolStripMenuItem,
             this.帮助ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -252,16 +252,16 @@ namespace WinApp
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // toolStripMenuItem1
+            // 电脑处理ToolStripMenuItem
             // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.电脑处理ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.电脑关机ToolStripMenuItem,
             this.电脑重启ToolStripMenuItem,
             this.电脑注销ToolStripMenuItem,
             this.电脑熄屏ToolStripMenuItem});
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(81, 24);
-            this.toolStripMenuItem1.Text = "电脑处理";
+            this.电脑处理ToolStripMenuItem.Name = "电脑处理ToolStripMenuItem";
+            this.电脑处理ToolStripMenuItem.Size = new System.Drawing.Size(81, 24);
+            this.电脑处理ToolStripMenuItem.Text = "电脑处理";
             // 
             // 电脑关机ToolStripMenuItem
             // 
@@ -309,12 +309,12 @@ namespace WinApp
             this.电脑熄屏ToolStripMenuItem.Text = "电脑熄屏";
             this.电脑熄屏ToolStripMenuItem.Click += new System.EventHandler(this.电脑熄屏ToolStripMenuItem_Click);
             // 
-            // 设计ToolStripMenuItem
+            // QQ消息ToolStripMenuItem
             // 
-            this.设计ToolStripMenuItem.Name = "设计ToolStripMenuItem";
-            this.设计ToolStripMenuItem.Size = new System.Drawing.Size(75, 24);
-            this.设计ToolStripMenuItem.Text = "QQ消息";
-            this.设计ToolStripMenuItem.Click += new System.EventHandler(this.设计ToolStripMenuItem_Click);
+            this.QQ消息ToolStripMenuItem.Name = "QQ消息ToolStripMenuItem";
+            this.QQ消息ToolStripMenuItem.Size = new System.Drawing.Size(75, 24);
+            this.QQ消息ToolStripMenuItem.Text = "QQ消息";
+            this.QQ消息ToolStripMenuItem.Click += new System.EventHandler(this.QQ消息ToolStripMenuItem_Click);
             // 
             // 微信消息ToolStripMenuItem
             // 
@@ -374,12 +374,12 @@ namespace WinApp
             this.软件声明ToolStripMenuItem.Text = "软件声明";
             this.软件声明ToolStripMenuItem.Click += new System.EventHandler(this.软件声明ToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // 二维码生成ToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(96, 24);
-            this.toolStripMenuItem2.Text = "二维码生成";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.二维码生成ToolStripMenuItem.Name = "二维码生成ToolStripMenuItem";
+            this.二维码生成ToolStripMenuItem.Size = new System.Drawing.Size(96, 24);
+            this.二维码生成ToolStripMenuItem.Text = "二维码生成";
+            this.二维码生成ToolStripMenuItem.Click += new System.EventHandler(this.二维码生成ToolStripMenuItem_Click);
             // 
             // MainForm
             // 
